@@ -56,6 +56,174 @@ namespace Valve.VR
 	}
 	
 	/// <summary>
+	/// Typed view of the default set, with the hand, headset and hypercube actions and the haptic output.
+	/// </summary>
+	public class SteamVR_Input_ActionSet_default : SteamVR_ActionSet
+	{
+		
+		public virtual SteamVR_Action_Boolean InteractUI
+		{
+			get
+			{
+				return SteamVR_Actions.default_InteractUI;
+			}
+		}
+
+		
+		public virtual SteamVR_Action_Boolean Teleport
+		{
+			get
+			{
+				return SteamVR_Actions.default_Teleport;
+			}
+		}
+
+		
+		public virtual SteamVR_Action_Boolean GrabPinch
+		{
+			get
+			{
+				return SteamVR_Actions.default_GrabPinch;
+			}
+		}
+
+		
+		public virtual SteamVR_Action_Boolean GrabGrip
+		{
+			get
+			{
+				return SteamVR_Actions.default_GrabGrip;
+			}
+		}
+
+		
+		public virtual SteamVR_Action_Pose Pose
+		{
+			get
+			{
+				return SteamVR_Actions.default_Pose;
+			}
+		}
+
+		
+		public virtual SteamVR_Action_Skeleton SkeletonLeftHand
+		{
+			get
+			{
+				return SteamVR_Actions.default_SkeletonLeftHand;
+			}
+		}
+
+		
+		public virtual SteamVR_Action_Skeleton SkeletonRightHand
+		{
+			get
+			{
+				return SteamVR_Actions.default_SkeletonRightHand;
+			}
+		}
+
+		
+		public virtual SteamVR_Action_Single Squeeze
+		{
+			get
+			{
+				return SteamVR_Actions.default_Squeeze;
+			}
+		}
+
+		
+		public virtual SteamVR_Action_Boolean HeadsetOnHead
+		{
+			get
+			{
+				return SteamVR_Actions.default_HeadsetOnHead;
+			}
+		}
+
+		
+		public virtual SteamVR_Action_Boolean SnapTurnLeft
+		{
+			get
+			{
+				return SteamVR_Actions.default_SnapTurnLeft;
+			}
+		}
+
+		
+		public virtual SteamVR_Action_Boolean SnapTurnRight
+		{
+			get
+			{
+				return SteamVR_Actions.default_SnapTurnRight;
+			}
+		}
+
+		
+		public virtual SteamVR_Action_Vector2 RotateHypercube4D
+		{
+			get
+			{
+				return SteamVR_Actions.default_RotateHypercube4D;
+			}
+		}
+
+		
+		public virtual SteamVR_Action_Boolean Reset
+		{
+			get
+			{
+				return SteamVR_Actions.default_Reset;
+			}
+		}
+
+		
+		public virtual SteamVR_Action_Boolean Visibility
+		{
+			get
+			{
+				return SteamVR_Actions.default_Visibility;
+			}
+		}
+
+		
+		public virtual SteamVR_Action_Vector2 UnfoldHypercube
+		{
+			get
+			{
+				return SteamVR_Actions.default_UnfoldHypercube;
+			}
+		}
+
+		
+		public virtual SteamVR_Action_Boolean @in
+		{
+			get
+			{
+				return SteamVR_Actions.default_in;
+			}
+		}
+
+		
+		public virtual SteamVR_Action_Boolean Autorotate
+		{
+			get
+			{
+				return SteamVR_Actions.default_Autorotate;
+			}
+		}
+
+		
+		public virtual SteamVR_Action_Vibration Haptic
+		{
+			get
+			{
+				return SteamVR_Actions.default_Haptic;
+			}
+		}
+	}
+	
+	/// <summary>
 	/// Typed view of the mixedreality set. It holds only the external camera pose.
 	/// </summary>
 	public class SteamVR_Input_ActionSet_mixedreality : SteamVR_ActionSet
