@@ -734,33 +734,33 @@ namespace Valve.VR
 		/// </summary>
 		private static void PreInitActions()
 		{
-			p_default_InteractUI = (SteamVR_Action_Boolean)SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/InteractUI");
-			p_default_Teleport = (SteamVR_Action_Boolean)SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/Teleport");
-			p_default_GrabPinch = (SteamVR_Action_Boolean)SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/GrabPinch");
-			p_default_GrabGrip = (SteamVR_Action_Boolean)SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/GrabGrip");
-			p_default_Pose = (SteamVR_Action_Pose)SteamVR_Action.Create<SteamVR_Action_Pose>("/actions/default/in/Pose");
-			p_default_SkeletonLeftHand = (SteamVR_Action_Skeleton)SteamVR_Action.Create<SteamVR_Action_Skeleton>("/actions/default/in/SkeletonLeftHand");
-			p_default_SkeletonRightHand = (SteamVR_Action_Skeleton)SteamVR_Action.Create<SteamVR_Action_Skeleton>("/actions/default/in/SkeletonRightHand");
-			p_default_Squeeze = (SteamVR_Action_Single)SteamVR_Action.Create<SteamVR_Action_Single>("/actions/default/in/Squeeze");
-			p_default_HeadsetOnHead = (SteamVR_Action_Boolean)SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/HeadsetOnHead");
-			p_default_SnapTurnLeft = (SteamVR_Action_Boolean)SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/SnapTurnLeft");
-			p_default_SnapTurnRight = (SteamVR_Action_Boolean)SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/SnapTurnRight");
-			p_default_RotateHypercube4D = (SteamVR_Action_Vector2)SteamVR_Action.Create<SteamVR_Action_Vector2>("/actions/default/in/RotateHypercube4D");
-			p_default_Reset = (SteamVR_Action_Boolean)SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/Reset");
-			p_default_Visibility = (SteamVR_Action_Boolean)SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/Visibility");
-			p_default_UnfoldHypercube = (SteamVR_Action_Vector2)SteamVR_Action.Create<SteamVR_Action_Vector2>("/actions/default/in/UnfoldHypercube");
-			p_default_in = (SteamVR_Action_Boolean)SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/");
-			p_default_Autorotate = (SteamVR_Action_Boolean)SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/Autorotate");
+			p_default_InteractUI = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/InteractUI");
+			p_default_Teleport = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/Teleport");
+			p_default_GrabPinch = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/GrabPinch");
+			p_default_GrabGrip = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/GrabGrip");
+			p_default_Pose = SteamVR_Action.Create<SteamVR_Action_Pose>("/actions/default/in/Pose");
+			p_default_SkeletonLeftHand = SteamVR_Action.Create<SteamVR_Action_Skeleton>("/actions/default/in/SkeletonLeftHand");
+			p_default_SkeletonRightHand = SteamVR_Action.Create<SteamVR_Action_Skeleton>("/actions/default/in/SkeletonRightHand");
+			p_default_Squeeze = SteamVR_Action.Create<SteamVR_Action_Single>("/actions/default/in/Squeeze");
+			p_default_HeadsetOnHead = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/HeadsetOnHead");
+			p_default_SnapTurnLeft = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/SnapTurnLeft");
+			p_default_SnapTurnRight = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/SnapTurnRight");
+			p_default_RotateHypercube4D = SteamVR_Action.Create<SteamVR_Action_Vector2>("/actions/default/in/RotateHypercube4D");
+			p_default_Reset = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/Reset");
+			p_default_Visibility = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/Visibility");
+			p_default_UnfoldHypercube = SteamVR_Action.Create<SteamVR_Action_Vector2>("/actions/default/in/UnfoldHypercube");
+			p_default_in = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/");
+			p_default_Autorotate = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/Autorotate");
 			// This is the only path under `/out/`, which matches its place in `actionsOut` rather
 			// than `actionsIn`.
-			p_default_Haptic = (SteamVR_Action_Vibration)SteamVR_Action.Create<SteamVR_Action_Vibration>("/actions/default/out/Haptic");
-			p_platformer_Move = (SteamVR_Action_Vector2)SteamVR_Action.Create<SteamVR_Action_Vector2>("/actions/platformer/in/Move");
-			p_platformer_Jump = (SteamVR_Action_Boolean)SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/platformer/in/Jump");
-			p_buggy_Steering = (SteamVR_Action_Vector2)SteamVR_Action.Create<SteamVR_Action_Vector2>("/actions/buggy/in/Steering");
-			p_buggy_Throttle = (SteamVR_Action_Single)SteamVR_Action.Create<SteamVR_Action_Single>("/actions/buggy/in/Throttle");
-			p_buggy_Brake = (SteamVR_Action_Boolean)SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/buggy/in/Brake");
-			p_buggy_Reset = (SteamVR_Action_Boolean)SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/buggy/in/Reset");
-			p_mixedreality_ExternalCamera = (SteamVR_Action_Pose)SteamVR_Action.Create<SteamVR_Action_Pose>("/actions/mixedreality/in/ExternalCamera");
+			p_default_Haptic = SteamVR_Action.Create<SteamVR_Action_Vibration>("/actions/default/out/Haptic");
+			p_platformer_Move = SteamVR_Action.Create<SteamVR_Action_Vector2>("/actions/platformer/in/Move");
+			p_platformer_Jump = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/platformer/in/Jump");
+			p_buggy_Steering = SteamVR_Action.Create<SteamVR_Action_Vector2>("/actions/buggy/in/Steering");
+			p_buggy_Throttle = SteamVR_Action.Create<SteamVR_Action_Single>("/actions/buggy/in/Throttle");
+			p_buggy_Brake = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/buggy/in/Brake");
+			p_buggy_Reset = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/buggy/in/Reset");
+			p_mixedreality_ExternalCamera = SteamVR_Action.Create<SteamVR_Action_Pose>("/actions/mixedreality/in/ExternalCamera");
 		}
 
 		
@@ -811,10 +811,10 @@ namespace Valve.VR
 		/// </summary>
 		private static void StartPreInitActionSets()
 		{
-			p__default = (SteamVR_Input_ActionSet_default)SteamVR_ActionSet.Create<SteamVR_Input_ActionSet_default>("/actions/default");
-			p_platformer = (SteamVR_Input_ActionSet_platformer)SteamVR_ActionSet.Create<SteamVR_Input_ActionSet_platformer>("/actions/platformer");
-			p_buggy = (SteamVR_Input_ActionSet_buggy)SteamVR_ActionSet.Create<SteamVR_Input_ActionSet_buggy>("/actions/buggy");
-			p_mixedreality = (SteamVR_Input_ActionSet_mixedreality)SteamVR_ActionSet.Create<SteamVR_Input_ActionSet_mixedreality>("/actions/mixedreality");
+			p__default = SteamVR_ActionSet.Create<SteamVR_Input_ActionSet_default>("/actions/default");
+			p_platformer = SteamVR_ActionSet.Create<SteamVR_Input_ActionSet_platformer>("/actions/platformer");
+			p_buggy = SteamVR_ActionSet.Create<SteamVR_Input_ActionSet_buggy>("/actions/buggy");
+			p_mixedreality = SteamVR_ActionSet.Create<SteamVR_Input_ActionSet_mixedreality>("/actions/mixedreality");
 			// The array is filled through the public getters, so the four fields above must be
 			// assigned first.
 			SteamVR_Input.actionSets = new SteamVR_ActionSet[]{
